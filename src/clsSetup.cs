@@ -26,16 +26,18 @@ namespace Panoptes
         public void FillProviderList()
         {
             //Wenn Liste neu dann fülle auf Werkseinstellung
+            listProvider.Clear();
             DefaultProviderList();
-            for (int i =0; i > listProvider.Count ; i++)
+            for (int i =0; i < listProvider.Count ; i++)
             {
                 string strWert;
                 struProvider newProv = new struProvider();
                 strWert = ReadRegKey(listProvider[i].Provider);
+                if (strWert.Length == 0)
+                    continue;
                 newProv.Position  = System.Convert.ToInt16(strWert);
                 newProv.Provider = listProvider[i].Provider;
-                listProvider.Remove(listProvider[i]);
-                listProvider.Add(newProv);
+                listProvider[i] = newProv;
             }
 
            
@@ -121,6 +123,7 @@ namespace Panoptes
         public void ReadProviderListe(ref List < struProvider > lst)
         {
            FillProviderList();
+           lst = listProvider;
         }
 
         public void StoreZVABUserName(string UserName)
