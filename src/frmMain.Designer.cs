@@ -245,6 +245,7 @@ namespace Panoptes
             this.lnkErgebnis.Name = "lnkErgebnis";
             this.lnkErgebnis.Size = new System.Drawing.Size(460, 60);
             this.lnkErgebnis.TabIndex = 24;
+            this.lnkErgebnis.UseMnemonic = false;
             this.lnkErgebnis.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkErgebnis_LinkClicked);
             //
             // frmMain
