@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Panoptes;
@@ -47,7 +46,7 @@ public class FormTests
         using (frmMain frm = new frmMain())
         {
             frm.Show();
-            Assert.Equal(9, TestHelpers.Find<ComboBox>(frm, "cboProvider").Items.Cast<string>().Distinct().Count());
+            Assert.Equal(9, TestHelpers.Find<ComboBox>(frm, "cboProvider").Items.Count);
             Assert.Equal("Google", TestHelpers.Find<ComboBox>(frm, "cboProvider").Items[0]);
             string[] account = null;
             TestHelpers.WithDialogs(() => TestHelpers.Find<Button>(frm, "btnEinstellungen").PerformClick(), dlg =>
