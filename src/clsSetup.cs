@@ -64,8 +64,8 @@ namespace Panoptes
 
             try
             {
-                RegistryKey reg = Registry.CurrentUser.OpenSubKey(strRegKeyCat, false);
-                return reg.GetValue(strKey).ToString();
+                using (RegistryKey reg = Registry.CurrentUser.OpenSubKey(strRegKeyCat, false))
+                    return reg.GetValue(strKey).ToString();
             }
 
             catch (Exception err)
@@ -105,6 +105,7 @@ namespace Panoptes
             }
 
             regWriter.SetValue(strKey, strValue);
+            regWriter.Close();
 
         }
 
