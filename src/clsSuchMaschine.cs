@@ -104,18 +104,16 @@ namespace Panoptes {
 
     private string AppendSuche(string strKategorie, string strSuch) {
       string strSuchString = "";
-      UriTypeConverter converter = new UriTypeConverter();
 
       if (strSuch.Length != 0) {
         strSuchString += "&";
         strSuchString += strKategorie;
         strSuchString += "=";
-        string lower = strSuch;
         // On .NET Framework, GetEncoding(0) is the system's ANSI code page, so umlauts are escaped
         // as single bytes in that page. UrlEncode turns spaces into "+", so ("autor", "Max
         // Frisch") gives "&autor=Max+Frisch". An empty value adds nothing, and its parameter is
         // left out.
-        strSuchString += HttpUtility.UrlEncode(lower, System.Text.Encoding.GetEncoding(0));
+        strSuchString += HttpUtility.UrlEncode(strSuch, System.Text.Encoding.GetEncoding(0));
       }
 
       return strSuchString;
@@ -123,16 +121,14 @@ namespace Panoptes {
 
     private string AppendSucheUTF8(string strKategorie, string strSuch) {
       string strSuchString = "";
-      UriTypeConverter converter = new UriTypeConverter();
 
       if (strSuch.Length != 0) {
         strSuchString += "&";
         strSuchString += strKategorie;
         strSuchString += "=";
-        string lower = strSuch;
         // This is the same as AppendSuche, but umlauts are escaped as UTF-8 byte pairs rather than
         // as code-page bytes.
-        strSuchString += HttpUtility.UrlEncode(lower, System.Text.Encoding.UTF8);
+        strSuchString += HttpUtility.UrlEncode(strSuch, System.Text.Encoding.UTF8);
       }
 
       return strSuchString;
@@ -140,14 +136,12 @@ namespace Panoptes {
 
     private string AppendSucheUTF8(string strSuch) {
       string strSuchString = "";
-      UriTypeConverter converter = new UriTypeConverter();
 
       if (strSuch.Length != 0) {
-        string lower = strSuch;
         // Each non-empty term gets a leading "+", so several fields read as one space-separated
         // query. For example, "Goethe" then "Faust" gives "+Goethe+Faust".
         strSuchString += "+";
-        strSuchString += HttpUtility.UrlEncode(lower, System.Text.Encoding.UTF8);
+        strSuchString += HttpUtility.UrlEncode(strSuch, System.Text.Encoding.UTF8);
       }
 
       return strSuchString;
