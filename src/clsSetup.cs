@@ -113,10 +113,7 @@ namespace Panoptes
         {
             foreach (struProvider item in lst)
             {
-                string strKey = item.Provider;
-                int valueKey = item.Position;
-                
-                WriteRegKey( strKey, valueKey.ToString());
+                WriteRegKey(item.Provider, item.Position.ToString());
 
             }
         }
